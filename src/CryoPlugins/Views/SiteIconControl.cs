@@ -1,0 +1,14 @@
+using Rendario.Applications.Perseus.Plugin.Cryo.ViewModels;
+using Rendario.Applications.Perseus.Plugin.Cryo.ViewModels.States;
+using System.Windows.Controls;
+
+namespace Rendario.Applications.Perseus.Plugin.Cryo.Views
+{
+  public partial class SiteIconControl : UserControl
+  {
+    public SiteIconControl()
+    {
+      InitializeComponent();
+    }
+  }
+}
