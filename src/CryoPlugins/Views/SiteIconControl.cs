@@ -1,5 +1,4 @@
 using Rendario.Applications.Perseus.Plugin.Cryo.ViewModels;
-using Rendario.Applications.Perseus.Plugin.Cryo.ViewModels.States;
 using System.Windows.Controls;
 
 namespace Rendario.Applications.Perseus.Plugin.Cryo.Views
